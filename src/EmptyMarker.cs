@@ -1,0 +1,9 @@
+/// <summary>
+/// Has no members; only the type itself is usable.
+/// </summary>
+internal class EmptyMarker
+{
+	public EmptyMarker()
+	{
+	}
+}
