@@ -10,6 +10,6 @@ namespace CnControls
 		/// <summary>
 		/// Both must equal Horizontal | Vertical (1 | 2 = 3) so flag checks work.
 		/// </summary>
-		Both = 3
+		Both = Horizontal | Vertical
 	}
 }
